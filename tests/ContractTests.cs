@@ -16,9 +16,9 @@ public class ContractTests
         Assert.Equal(FaceDirection.Right, default(FaceDirection));
 
         Assert.Equal(Enumerable.Range(0, 6), Enum.GetValues<StageUpConditionType>().Select(v => (int)v));
-        Assert.Equal(StageUpConditionType.Promo, Enum.GetValues<StageUpConditionType>().Last());
+        Assert.Equal((0, 5), ((int)StageUpConditionType.Coin, (int)StageUpConditionType.Promo));
         Assert.Equal(Enumerable.Range(0, 7), Enum.GetValues<OptionEventRewardType>().Select(v => (int)v));
-        Assert.Equal(OptionEventRewardType.Upgrade, Enum.GetValues<OptionEventRewardType>().Last());
+        Assert.Equal((0, 6), ((int)OptionEventRewardType.Gold, (int)OptionEventRewardType.Upgrade));
 
         var entity = new GPEntity { value = 1 };
         var copy = entity;
