@@ -39,7 +39,7 @@ public class PrintState : IRoleAIState
 {
     private ARoleAI ai;
     public string stateName { get; set; }
-    public void Init(ARoleAI sateAI) { ai = sateAI; }
+    public void Init(ARoleAI stateAI) { ai = stateAI; }
     public void Enter() { Console.WriteLine($"{ai.GetType().Name} enters {stateName}"); }
     public void Execute() { Console.WriteLine($"{ai.GetType().Name} executes {stateName}"); }
     public void Exit() { Console.WriteLine($"{ai.GetType().Name} exits {stateName}"); }

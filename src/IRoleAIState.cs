@@ -7,5 +7,5 @@ using SMachine;
 public interface IRoleAIState :IState
 {
     string stateName { get; set; }
-    void Init(ARoleAI sateAI);
+    void Init(ARoleAI stateAI);
 }
